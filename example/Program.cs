@@ -108,7 +108,7 @@ public class Player
                 : (Func<string>)(() => $"{label} {(((GameObject)x.value).activeSelf ? "shown" : "hidden")}");
         }).ToList();
 
-        foreach (var component in components.ToList())
+        foreach (var component in components)
         {
             Call(component, "Awake");
         }
