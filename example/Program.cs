@@ -163,7 +163,8 @@ public class Player
 
     /// <summary>
     /// One frame: the ads' posted work, Start for components newly shown, Update for the rest that
-    /// are shown, the screen's changes, and then a requested scene.
+    /// are shown, the screen's changes, and then a requested scene with its first frame, as the
+    /// engine runs it before the next tap.
     /// </summary>
     public void Frame()
     {
@@ -194,6 +195,7 @@ public class Player
             var index = SceneManager.requestedBuildIndex;
             SceneManager.requestedBuildIndex = -1;
             Load(index);
+            Frame();
         }
     }
 

@@ -33,7 +33,7 @@ public class GameTests
         return player;
     }
 
-    /// <summary>Scene 1 for the layout chislo, just loaded from the menu.</summary>
+    /// <summary>Scene 1 for the layout chislo, loaded from the menu, after its first frame.</summary>
     private static Player Reading(int chislo)
     {
         var player = Menu();
@@ -47,7 +47,6 @@ public class GameTests
     private static Player Screen(int chislo)
     {
         var player = Reading(chislo);
-        player.Frame();
         player.Frame();
         return player;
     }
@@ -208,12 +207,12 @@ public class GameTests
         Test_2.Chislo_Click = 1;
         var player = Reading(4);
         var metod = player.Find<Metod_1>();
-        metod.metod_1.SetActive(true);
-        player.Frame();
         Assert.Contains("Banner ad YOUR_BANNER_AD_UNIT_ID gone", output.ToString());
         Assert.Equal(new[] { "metod2_1" }, Shown(metod));
         Assert.DoesNotContain("Interstitial", output.ToString());
+        metod.metod_1.SetActive(true);
         player.Frame();
+        Assert.Equal(new[] { "metod2_1" }, Shown(metod));
         Assert.Contains("Interstitial ad YOUR_INTERSTITIAL_AD_UNIT_ID shown full screen", output.ToString());
 
         var panels = new[] { "metod_1", "metod_2", "metod_3", "metod2_1", "metod2_2", "metod2_3" };
@@ -237,6 +236,12 @@ public class GameTests
         Assert.Equal(0, player.scene);
         Assert.Equal(1, Test_2.Chislo_Click);
         Assert.NotNull(player.Find<MainMenu>());
+
+        // The menu has had its first frame: a choice made now is not undone by Switches.Start.
+        player.Command("MainMenu.toggleRuns on");
+        player.Command("MainMenu.toggleTaro off");
+        player.Command("MainMenu.OpenScene");
+        Assert.Equal(4, Test_2.chislo);
     }
 
     /// <summary>Turns a card screen's one card and opens its description.</summary>
