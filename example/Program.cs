@@ -162,11 +162,11 @@ public class Player
     }
 
     /// <summary>
-    /// One frame: the ads' posted work, Start for components newly shown, Update for the rest that
-    /// are shown, the screen's changes, and then a requested scene with its first frame, as the
-    /// engine runs it before the next tap.
+    /// One frame: the ads' posted work, Start for components newly shown, the user's input, Update
+    /// for the components that are shown, the screen's changes, and then a requested scene with its
+    /// first frame, as the engine runs it before the next tap.
     /// </summary>
-    public void Frame()
+    public void Frame(Action input = null)
     {
         context.Run();
         foreach (var component in components.Where(c => c.gameObject.activeSelf && !started.Contains(c)).ToList())
@@ -174,6 +174,7 @@ public class Player
             Call(component, "Start");
             started.Add(component);
         }
+        input?.Invoke();
         foreach (var component in components.Where(started.Contains).ToList())
         {
             if (component.gameObject.activeSelf)
@@ -201,7 +202,7 @@ public class Player
 
     /// <summary>
     /// One typed line: "frames N", "Class.Method" (a tap) or "Class.field value" (a Toggle on/off
-    /// or a Dropdown entry), each but "frames" followed by one frame.
+    /// or a Dropdown entry), each but "frames" the input of one frame, on a shown object only.
     /// </summary>
     public void Command(string line)
     {
@@ -225,6 +226,11 @@ public class Player
             Console.WriteLine($"no such class in scene {scene}, or not a command: {line}");
             return;
         }
+        if (!component.gameObject.activeSelf)
+        {
+            Console.WriteLine($"{name[0]} is not on the screen");
+            return;
+        }
         if (words.Length == 1)
         {
             var method = component.GetType().GetMethod(name[1], BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, Type.EmptyTypes);
@@ -233,25 +239,23 @@ public class Player
                 Console.WriteLine($"{name[0]} has no button {name[1]}");
                 return;
             }
-            method.Invoke(component, null);
+            Frame(() => method.Invoke(component, null));
         }
         else
         {
             var field = component.GetType().GetField(name[1])?.GetValue(component);
             if (field is Toggle toggle && words[1] is "on" or "off")
             {
-                toggle.isOn = words[1] == "on";
+                Frame(() => toggle.isOn = words[1] == "on");
             }
             else if (field is Dropdown dropdown && int.TryParse(words[1], out var entry) && entry >= 0)
             {
-                dropdown.value = entry;
+                Frame(() => dropdown.value = entry);
             }
             else
             {
                 Console.WriteLine(field is Toggle || field is Dropdown ? $"bad value for {words[0]}: {words[1]}" : $"{name[0]} has no toggle or dropdown {name[1]}");
-                return;
             }
         }
-        Frame();
     }
 }

@@ -330,15 +330,19 @@ public class GameTests
     }
 
     [Fact]
-    public void HiddenPanelsScreenDoesNotStart()
+    public void HiddenPanelsScreenNeitherStartsNorTakesTaps()
     {
         var player = Screen(1);
+        player.Command("Hitrost.onClick_1_1");
         player.Command("frames 5");
         Assert.Equal(0, Generation.value_1);
         Test_2.chislo = 3;
         player.Frame();
         Assert.Equal(0, Generation.value_1);
-        player.Frame();
+        // The first tap on the shown screen comes after its Start, in the same frame.
+        player.Command("Hitrost.onClick_1_1");
         Assert.NotEqual(0, Generation.value_1);
+        player.Command("frames 45");
+        Assert.Equal($"Arkan_{Generation.value_1}", player.Find<Hitrost>().Card_1.sprite.name);
     }
 }
