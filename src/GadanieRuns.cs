@@ -12,7 +12,7 @@ public class GadanieRuns : MonoBehaviour
     /// Stays true until a card is drawn. After that it stays false, so only one card can be drawn
     /// per scene load.
     /// </summary>
-    private bool Stavka = true;
+    private bool canDraw = true;
     public Image Card_1;
     public GameObject Card;
     public Sprite Arkan_1;
@@ -73,16 +73,16 @@ public class GadanieRuns : MonoBehaviour
     /// True while the card is still turning. It becomes false once the face has been swapped in,
     /// and nothing sets it back to true.
     /// </summary>
-    private bool Stavka_2 = true;
+    private bool faceDown = true;
     public void ButtonClick()
     {
-        if (Stavka == true)
+        if (canDraw == true)
         {
             // The int overload of Random.Range excludes its upper bound, so this gives 1 to 24.
             // That matches the 24 sprites and 24 panels. If the card count changes, the bound, the
             // sprites, the panels and both switch statements must all change together.
             value = Random.Range(1, 25);
-            Stavka = false;
+            canDraw = false;
         }
     }
 
@@ -91,7 +91,7 @@ public class GadanieRuns : MonoBehaviour
         // Opens the description only after a card has been drawn and the flip has replaced the
         // placeholder sprite. That way the panel cannot appear while the back of the card is still
         // showing.
-        if(Stavka == false && Card_1.sprite != SpriteTest)
+        if(canDraw == false && Card_1.sprite != SpriteTest)
         {
             // Each panel is only ever turned on here, never off. A second press just activates the
             // same panel again.
@@ -191,7 +191,7 @@ public class GadanieRuns : MonoBehaviour
         switch (value)
         {
             case 1:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     // Turns the card 2 degrees per frame with no deltaTime, so the flip speed
                     // depends on the frame rate. Going from 0 to 90 degrees takes 45 frames.
@@ -203,10 +203,10 @@ public class GadanieRuns : MonoBehaviour
                 // would pass 90 degrees without matching and keep spinning.
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_1;
                     // The card snaps back to face-on at the same moment the new sprite is set.
-                    // Because Stavka_2 is now false, it will not rotate again.
+                    // Because faceDown is now false, it will not rotate again.
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
 
@@ -214,13 +214,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 2:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_2;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -229,13 +229,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 3:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_3;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -244,13 +244,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 4:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_4;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -259,13 +259,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 5:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_5;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -274,13 +274,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 6:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_6;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -289,13 +289,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 7:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_7;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -303,13 +303,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 8:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_8;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -317,13 +317,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 9:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_9;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -331,39 +331,39 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 10:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_10;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
 
                 break;
             case 11:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_11;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
 
                 break;
             case 12:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_12;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -371,13 +371,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 13:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_13;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -385,13 +385,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 14:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_14;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -399,13 +399,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 15:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_15;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -414,13 +414,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 16:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_16;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -430,13 +430,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 17:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_17;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -444,13 +444,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 18:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_18;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -459,13 +459,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 19:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_19;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -473,13 +473,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 20:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_20;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -488,13 +488,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 21:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_21;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -502,13 +502,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 22:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_22;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -516,13 +516,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 23:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_23;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
@@ -530,13 +530,13 @@ public class GadanieRuns : MonoBehaviour
 
                 break;
             case 24:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2f, 0);
                 }
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90f, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_24;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Drives one tarot draw per component lifetime. The first button picks a number from 1 to 78.
 /// Update spins Card_1 until it is edge-on, swaps in that number's sprite and snaps it back
-/// face-on. The second button then shows the matching panel. Nothing resets Stavka or Stavka_2, so
+/// face-on. The second button then shows the matching panel. Nothing resets canDraw or faceDown, so
 /// a second draw is never possible without reloading the object.
 /// </summary>
 public class GadanieTaro_1 : MonoBehaviour
@@ -203,12 +203,12 @@ public class GadanieTaro_1 : MonoBehaviour
     /// True until a card has been drawn. After that it never returns to true, which keeps the drawn
     /// number fixed for the rest of this object's life.
     /// </summary>
-    bool Stavka = true;
+    bool canDraw = true;
     /// <summary>
     /// True while the card is still spinning. It turns false at the moment the face is swapped in,
     /// after which Update stops rotating.
     /// </summary>
-    bool Stavka_2 = true;
+    bool faceDown = true;
 
 
 
@@ -226,7 +226,7 @@ public class GadanieTaro_1 : MonoBehaviour
         // Guards the draw so it happens once. Without it, a second click during the spin would
         // change value, and the other case in Update would put a different face on the card than
         // the one the user was spinning toward.
-        if (Stavka == true)
+        if (canDraw == true)
         {
 
             // Unity's integer Random.Range excludes its upper bound, so 79 yields 1 to 78
@@ -235,7 +235,7 @@ public class GadanieTaro_1 : MonoBehaviour
             value = Random.Range(1, 79);
             // Cleared after the draw, not before, so value is already valid by the time
             // ButtonClick_2 can pass its check.
-            Stavka = false;
+            canDraw = false;
         }
        
 
@@ -258,16 +258,16 @@ public class GadanieTaro_1 : MonoBehaviour
     /// </summary>
     public void ButtonClick_2()
     {
-        // Both conditions are needed. Stavka == false means a number has been drawn. A sprite
+        // Both conditions are needed. canDraw == false means a number has been drawn. A sprite
         // other than SpriteTest means Update has already swapped in the face. During the spin the
         // sprite is still the starting one, so an early click does nothing instead of revealing
         // the card before the animation does.
-        if (Stavka == false && Card_1.sprite != SpriteTest)
+        if (canDraw == false && Card_1.sprite != SpriteTest)
         {
 
             
 
-            // value is always 1 to 78 here, since Stavka is only false after ButtonClick assigned
+            // value is always 1 to 78 here, since canDraw is only false after ButtonClick assigned
             // it. The default branch is therefore not reached through this method.
             switch (value)
             {
@@ -531,11 +531,11 @@ public class GadanieTaro_1 : MonoBehaviour
         switch (value)
         {
             // Steps repeated in each case N, with only the sprite changing. Rotate 2° per frame
-            // about Y while Stavka_2 is set. When the card reaches 90°, swap in Arkan_N and snap
+            // about Y while faceDown is set. When the card reaches 90°, swap in Arkan_N and snap
             // back to 0°.
             case 1:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     // The step is per frame and is not scaled by Time.deltaTime, so the flip's
                     // duration depends on frame rate. From 0° it takes 45 frames to reach 90°,
@@ -554,7 +554,7 @@ public class GadanieTaro_1 : MonoBehaviour
                     {
                         // Stops further rotation. Later frames still evaluate the check above, but
                         // after the reset below it stays false, so the swap runs only once.
-                        Stavka_2 = false;
+                        faceDown = false;
                         // The swap happens while the flat image is edge-on at 90°, so the change
                         // of face is not seen mid-turn. This is also the change ButtonClick_2
                         // waits for before it will open a panel.
@@ -572,1009 +572,1009 @@ public class GadanieTaro_1 : MonoBehaviour
             // the number drawn.
             case 2:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_2;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 3:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_3;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 4:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_4;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 5:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_5;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 6:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_6;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 7:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_7;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 8:
 
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_8;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 9:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_9;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 10:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_10;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 11:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_11;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 12:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_12;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 13:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_13;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 14:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_14;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 15:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_15;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 16:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_16;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 17:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_17;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 18:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_18;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 19:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_19;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 20:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_20;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 21:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_21;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 22:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_22;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 23:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_23;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 24:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_24;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 25:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_25;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 26:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_26;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 27:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_27;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 28:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_28;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 29:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_29;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 30:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_30;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 31:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_31;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 32:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_32;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 33:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_33;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 34:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_34;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 35:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_35;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 36:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_36;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 37:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_37;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 38:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_38;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 39:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_39;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 40:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_40;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 41:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_41;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 42:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_42;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 43:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_43;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 44:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_44;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 45:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_45;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 46:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_46;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 47:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_47;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 48:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_48;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 49:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_49;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 50:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_50;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 51:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_51;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 52:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_52;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 53:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_53;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 54:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_54;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 55:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_55;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 56:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_56;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 57:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_57;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 58:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_58;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 59:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_59;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 60:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_60;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 61:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_61;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 62:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_62;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 63:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_63;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 64:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_64;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 65:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_65;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 66:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_66;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 67:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_67;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 68:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_68;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 69:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_69;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 70:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_70;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 71:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_71;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 72:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_72;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 73:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_73;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 74:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_74;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 75:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_75;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 76:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_76;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             case 77:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_77;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }
                 break;
             // Highest drawable number, matching the exclusive 79 upper bound in ButtonClick.
             case 78:
-                if (Stavka_2 == true)
+                if (faceDown == true)
                 {
                     Card_1.transform.Rotate(0, 2, 0);
                 }
 
                 if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
                 {
-                    Stavka_2 = false;
+                    faceDown = false;
                     Card_1.sprite = Arkan_78;
                     Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
                 }

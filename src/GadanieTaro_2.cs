@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Tarot draw screen. ButtonClick picks a card once, Update flips Card_1 to that card's face, and
-/// ButtonClick_2 opens the matching description panel. The three share state through Stavka,
-/// Stavka_2 and value, so they only work in that order.
+/// ButtonClick_2 opens the matching description panel. The three share state through canDraw,
+/// faceDown and value, so they only work in that order.
 /// </summary>
 public class GadanieTaro_2 : MonoBehaviour
 {
@@ -48,21 +48,21 @@ public class GadanieTaro_2 : MonoBehaviour
     /// True until the first draw. Nothing in this class sets it back to true, so only the first
     /// click of the draw button has any effect.
     /// </summary>
-    private bool Stavka = true;
+    private bool canDraw = true;
 
     /// <summary>
     /// True while the card is still turning. It is cleared once the face is set, so the card stops
     /// at zero.
     /// </summary>
-    private bool Stavka_2 = true;
+    private bool faceDown = true;
 
     /// <summary>
-    /// Draw button. It picks the card number and, by clearing Stavka, starts the flip in Update on
+    /// Draw button. It picks the card number and, by clearing canDraw, starts the flip in Update on
     /// the next frame.
     /// </summary>
     public void ButtonClick()
     {
-        if (Stavka)
+        if (canDraw)
         {
             // Random.Range with int arguments excludes the upper bound, so (1, 79) yields 1 to 78,
             // one value per card. Changing the deck size means changing 79 and the cases in both
@@ -75,7 +75,7 @@ public class GadanieTaro_2 : MonoBehaviour
 
             // Clearing the flag here both blocks further draws and lets Update begin turning the
             // card.
-            Stavka = false;
+            canDraw = false;
         }
     }
     /// <summary>
@@ -85,9 +85,9 @@ public class GadanieTaro_2 : MonoBehaviour
     /// </summary>
     public void ButtonClick_2()
     {
-        if (Stavka == false && Card_1.sprite != SpriteTest)
+        if (canDraw == false && Card_1.sprite != SpriteTest)
         {
-            // value is 1 to 78 here, because Stavka is false only after a draw.
+            // value is 1 to 78 here, because canDraw is false only after a draw.
             switch (value)
             {
                 case 1:
@@ -343,7 +343,7 @@ public class GadanieTaro_2 : MonoBehaviour
 		// Wait until a card has been drawn. The switch below is the whole body of this if, with no
 		// braces. Putting another statement between them would leave the switch running every
 		// frame, even before the draw.
-		if (Stavka == false)
+		if (canDraw == false)
 		switch (value)
 		{
 			// Every case runs the same flip and differs only in which Arkan sprite it shows. The
@@ -354,7 +354,7 @@ public class GadanieTaro_2 : MonoBehaviour
 			case 1:
 				// Rotate turns in local space by default, while the check below reads the world
 				// rotation. The two agree only if no parent of Card_1 adds rotation.
-				if(Stavka_2)
+				if(faceDown)
 						Card_1.transform.Rotate(0, 2, 0);		
 				// Quaternion == compares with a small tolerance, so the float drift from 45
 				// separate 2-degree steps still matches. The step must land on 90 exactly in whole
@@ -364,7 +364,7 @@ public class GadanieTaro_2 : MonoBehaviour
 				{
 						// Stops further turning. Because the snap below sets the rotation to 0,
 						// this block does not run again on later frames.
-						Stavka_2 = false;
+						faceDown = false;
 						// From here on the sprite no longer equals SpriteTest, which is what
 						// unlocks ButtonClick_2.
 						Card_1.sprite = Arkan_1;
@@ -375,847 +375,847 @@ public class GadanieTaro_2 : MonoBehaviour
 				}
 				break;
 			case 2:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_2;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 3:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_3;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 4:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_4;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 5:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_5;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 6:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_6;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 7:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_7;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 8:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_8;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 9:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_9;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 10:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_10;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 11:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_11;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 12:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_12;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 13:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_13;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 14:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_14;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 15:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_15;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 16:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_16;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 17:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_17;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 18:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_18;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 19:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_19;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 20:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_20;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 21:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_21;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 22:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_22;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 23:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_23;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 24:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_24;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 25:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_25;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 26:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_26;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 27:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_27;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 28:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_28;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 29:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_29;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 30:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_30;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 31:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_31;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 32:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_32;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 33:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_33;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 34:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_34;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 35:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_35;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 36:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_36;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 37:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_37;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 38:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_38;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 39:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_39;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 40:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_40;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 41:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_41;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 42:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_42;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 43:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_43;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 44:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_44;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 45:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_45;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 46:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_46;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 47:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_47;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 48:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_48;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 49:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_49;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 50:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_50;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 51:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_51;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 52:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_52;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 53:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_53;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 54:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_54;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 55:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_55;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 56:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_56;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 57:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_57;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 58:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_58;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 59:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_59;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 60:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_60;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 61:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_61;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 62:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_62;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 63:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_63;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 64:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_64;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 65:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_65;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 66:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_66;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 67:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_67;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 68:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_68;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 69:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_69;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 70:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_70;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 71:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_71;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 72:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_72;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 73:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_73;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 74:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_74;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 75:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_75;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 76:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_76;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 77:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_77;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 
 				}
 				break;
 			case 78:
-				if (Stavka_2)
+				if (faceDown)
 					Card_1.transform.Rotate(0, 2, 0); ;
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown = false;
 					Card_1.sprite = Arkan_78;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 

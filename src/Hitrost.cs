@@ -197,29 +197,29 @@ public class Hitrost : MonoBehaviour
     /// <summary>
     /// True until onClick_1_1 latches value_1; onClick_1 opens nothing before then.
     /// </summary>
-    private bool Stavka = true;
+    private bool canDraw_1 = true;
     /// <summary>
     /// True while card 1 is still turning. Update clears it at the 90° point.
     /// </summary>
-    private bool Stavka_2 = true;
+    private bool faceDown_1 = true;
     /// <summary>
     /// True until onClick_2_2 latches value_2.
     /// </summary>
-    private bool Stavka_1 = true;
+    private bool canDraw_2 = true;
     /// <summary>
     /// True while card 2 is still turning. Update clears it once card 2 shows its face, and
     /// onClick_2 waits for that.
     /// </summary>
-    private bool Stavka_1_1 = true;
+    private bool faceDown_2 = true;
     /// <summary>
     /// True until onClick_3_3 latches value_3.
     /// </summary>
-    private bool Stavka_3 = true;
+    private bool canDraw_3 = true;
     /// <summary>
     /// True while card 3 is still turning. Update clears it once card 3 shows its face, and
     /// onClick_3 waits for that.
     /// </summary>
-    private bool Stavka_3_3 = true;
+    private bool faceDown_3 = true;
 
     /// <summary>
     /// Latched card numbers, 0 until the matching latch handler runs. The switches in Update and in
@@ -241,13 +241,13 @@ public class Hitrost : MonoBehaviour
         // Latches card 1's number only once. Later taps are ignored, so value_1 keeps the number
         // read on the first tap even if Generation.value_1 changes afterwards. Moving value_1 away
         // from 0 is what starts the turn in Update.
-        if (Stavka == true)
+        if (canDraw_1 == true)
         {
             // Generation is read only at the moment of the tap. A value outside 1 to 78 leaves the
             // card still and its panel closed, because no case matches it.
             value_1 = Generation.value_1;
             // Clearing this also lets onClick_1 go on to its sprite check.
-            Stavka = false;
+            canDraw_1 = false;
         }
     }
 
@@ -255,10 +255,10 @@ public class Hitrost : MonoBehaviour
     public void onClick_1()
     {
         // Opens card 1's description panel. It has two gates: the number must have been latched,
-        // and the card's sprite must differ from SpriteTest. This one is gated by Stavka, not by
-        // the turn flag Stavka_2. Repeated taps activate the same panel again and change nothing
+        // and the card's sprite must differ from SpriteTest. This one is gated by canDraw_1, not by
+        // the turn flag faceDown_1. Repeated taps activate the same panel again and change nothing
         // else.
-        if (Stavka == false)
+        if (canDraw_1 == false)
         {   
             // Between the latch and the end of the turn the card still has its starting sprite. If
             // that sprite is SpriteTest, this check keeps the panel closed until Update has
@@ -591,23 +591,23 @@ public class Hitrost : MonoBehaviour
     //Кнопка прекращения анимации карты 2 и всп. переменная Value 
     public void onClick_2_2()
     {
-        // Same one-time latch as onClick_1_1, for the second card, using Stavka_1 and
+        // Same one-time latch as onClick_1_1, for the second card, using canDraw_2 and
         // Generation.value_2. Once it is set, value_2 never changes.
-        if (Stavka_1 == true)
+        if (canDraw_2 == true)
         {
             // Setting value_2 away from 0 starts card 2's turn on the next Update.
             value_2 = Generation.value_2;
-            Stavka_1 = false;
+            canDraw_2 = false;
         }
     }
 
     //Кнопка 2 активация vision
     public void onClick_2()
     {
-         // Unlike onClick_1, this waits on the turn flag. Stavka_1_1 only becomes false in Update
+         // Unlike onClick_1, this waits on the turn flag. faceDown_2 only becomes false in Update
          // at the moment card 2 reaches 90° and gets its face, so the panel cannot open mid-turn.
          // If value_2 matches no case, the flag stays true and this never opens anything.
-         if (Stavka_1_1 == false)
+         if (faceDown_2 == false)
         {   
             // Also requires card 2's sprite to differ from SpriteTest. When the face sprite is not
             // SpriteTest, this holds once the turn has ended.
@@ -939,22 +939,22 @@ public class Hitrost : MonoBehaviour
     //Кнопка прекращения анимации карты 3 и всп. переменная Value 
     public void onClick_3_3()
     {
-        // Same one-time latch for the third card, using Stavka_3 and Generation.value_3. Later
+        // Same one-time latch for the third card, using canDraw_3 and Generation.value_3. Later
         // taps leave value_3 as it is.
-        if (Stavka_3 == true)
+        if (canDraw_3 == true)
         {
             // Setting value_3 away from 0 starts card 3's turn on the next Update.
             value_3 = Generation.value_3;
-            Stavka_3 = false;
+            canDraw_3 = false;
         }
     }
 
     //Кнопка 3 активация vision
     public void onClick_3()
     {
-         // Waits on the turn flag like onClick_2. Stavka_3_3 becomes false only when card 3 has
+         // Waits on the turn flag like onClick_2. faceDown_3 becomes false only when card 3 has
          // reached 90° and taken its face, so a number outside 1 to 78 keeps this closed for good.
-         if (Stavka_3_3 == false)
+         if (faceDown_3 == false)
         {   
             // Also requires card 3's sprite to differ from SpriteTest.
             if (Card_3.sprite != SpriteTest)
@@ -1350,9 +1350,9 @@ public class Hitrost : MonoBehaviour
         switch (value_1)
         {
             case 1:
-            // Once Stavka_2 is false, rotation stops for good; nothing in this class sets it back
+            // Once faceDown_1 is false, rotation stops for good; nothing in this class sets it back
             // to true.
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 // The step must divide 90 exactly. With a 4° step the rotation goes from 88° to
                 // 92°, the check above never holds, and the card keeps spinning without ever
@@ -1368,7 +1368,7 @@ public class Hitrost : MonoBehaviour
                 // Cleared before the reset, so the next frame neither rotates further nor enters
                 // this block again. After the reset the rotation is (0, 0, 0) and the check stays
                 // false.
-                Stavka_2 = false;
+                faceDown_1 = false;
                 // The face matches the number: a value_1 of 1 puts on Arkan_1.
                 Card_1.sprite = Arkan_1;
                 // The card jumps straight from edge-on back to flat, so the face appears at the
@@ -1378,988 +1378,988 @@ public class Hitrost : MonoBehaviour
             break;
 
             case 2:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_2;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 3:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_3;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 4:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_4;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 5:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_5;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 6:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_6;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 7:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_7;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 8:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_8;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 9:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_9;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 10:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_10;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 11:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_11;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 12:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_12;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 13:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_13;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 14:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_14;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 15:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_15;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 16:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_16;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 17:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_17;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 18:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_18;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 19:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_19;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 20:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_20;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 21:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_21;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 22:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_22;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 23:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_23;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 24:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_24;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 25:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_25;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 26:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_26;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 27:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_27;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 28:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_28;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 29:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_29;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 30:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_30;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 31:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_31;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 32:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_32;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 33:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_33;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 34:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_34;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 35:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_35;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 36:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_36;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 37:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_37;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 38:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_38;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 39:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_39;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 40:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_40;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 41:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_41;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 42:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_42;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 43:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_43;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 44:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_44;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 45:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_45;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 46:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_46;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 47:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_47;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 48:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_48;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 49:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_49;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 50:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_50;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 51:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_51;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 52:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_52;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 53:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_53;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 54:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_54;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 55:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_55;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 56:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_56;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 57:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_57;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 58:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_58;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 59:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_59;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 60:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_60;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 61:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_61;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 62:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_62;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 63:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_63;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 64:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_64;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 65:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_65;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 66:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_66;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 67:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_67;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 68:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_68;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 69:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_69;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 70:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_70;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 71:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_71;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 72:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_72;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 73:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_73;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 74:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_74;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 75:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_75;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 76:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_76;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 77:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_77;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
@@ -2368,13 +2368,13 @@ public class Hitrost : MonoBehaviour
             // 78 is the highest number with a face. The cases have to cover every number that can
             // be latched, or that card never turns.
             case 78:
-            if (Stavka_2 == true)
+            if (faceDown_1 == true)
             {
                 Card_1.transform.Rotate(0, 2, 0);
             }
             if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_2 = false;
+                faceDown_1 = false;
                 Card_1.sprite = Arkan_78;
                 Card_1.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
@@ -2387,12 +2387,12 @@ public class Hitrost : MonoBehaviour
 
         }
 
-        // Same turn for card 2, driven by Stavka_1_1. Finishing it is also what lets onClick_2
+        // Same turn for card 2, driven by faceDown_2. Finishing it is also what lets onClick_2
         // open a panel.
         switch (value_2)
         {
             case 1:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
@@ -2400,1008 +2400,1008 @@ public class Hitrost : MonoBehaviour
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
                 // Clearing this both stops the rotation and unlocks onClick_2.
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_1;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 2:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_2;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 3:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_3;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 4:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_4;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 5:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_5;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 6:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_6;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 7:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_7;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 8:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_8;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 9:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_9;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 10:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_10;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 11:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_11;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 12:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_12;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 13:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_13;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 14:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_14;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 15:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_15;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 16:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_16;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 17:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_17;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 18:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_18;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 19:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_19;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 20:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_20;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 21:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_21;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 22:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_22;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 23:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_23;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 24:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_24;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 25:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_25;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 26:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_26;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 27:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_27;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 28:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_28;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 29:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_29;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 30:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_30;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 31:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_31;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 32:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_32;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 33:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_33;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 34:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_34;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 35:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_35;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 36:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_36;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 37:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_37;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 38:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_38;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 39:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_39;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 40:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_40;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 41:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_41;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 42:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_42;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 43:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_43;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 44:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_44;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 45:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_45;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 46:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_46;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 47:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_47;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 48:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_48;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 49:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_49;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 50:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_50;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 51:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_51;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 52:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_52;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 53:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_53;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 54:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_54;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 55:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_55;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 56:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_56;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 57:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_57;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 58:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_58;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 59:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_59;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 60:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_60;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 61:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_61;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 62:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_62;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 63:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_63;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 64:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_64;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 65:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_65;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 66:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_66;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 67:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_67;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 68:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_68;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 69:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_69;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 70:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_70;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 71:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_71;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 72:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_72;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 73:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_73;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 74:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_74;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 75:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_75;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 76:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_76;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 77:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_77;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 78:
-            if (Stavka_1_1 == true)
+            if (faceDown_2 == true)
             {
                 Card_2.transform.Rotate(0, 2, 0);
             }
             if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_1_1 = false;
+                faceDown_2 = false;
                 Card_2.sprite = Arkan_78;
                 Card_2.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
@@ -3413,1020 +3413,1020 @@ public class Hitrost : MonoBehaviour
 
         }
 
-        // Same turn for card 3, driven by Stavka_3_3. Finishing it is also what lets onClick_3
+        // Same turn for card 3, driven by faceDown_3. Finishing it is also what lets onClick_3
         // open a panel.
         switch (value_3)
         {
             case 1:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
                 // Clearing this both stops the rotation and unlocks onClick_3.
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_1;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 2:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_2;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 3:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_3;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 4:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_4;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 5:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_5;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 6:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_6;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 7:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_7;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 8:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_8;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 9:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_9;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 10:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_10;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 11:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_11;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 12:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_12;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 13:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_13;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 14:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_14;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 15:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_15;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 16:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_16;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 17:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_17;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 18:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_18;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 19:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_19;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 20:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_20;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 21:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_21;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 22:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_22;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 23:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_23;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 24:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_24;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 25:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_25;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 26:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_26;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 27:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_27;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 28:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_28;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 29:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_29;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 30:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_30;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 31:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_31;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 32:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_32;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 33:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_33;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 34:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_34;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 35:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_35;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 36:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_36;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 37:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_37;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 38:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_38;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 39:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_39;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 40:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_40;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 41:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_41;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 42:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_42;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 43:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_43;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 44:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_44;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 45:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_45;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 46:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_46;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 47:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_47;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 48:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_48;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 49:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_49;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 50:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_50;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 51:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_51;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 52:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_52;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 53:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_53;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 54:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_54;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 55:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_55;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 56:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_56;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 57:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_57;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 58:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_58;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 59:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_59;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 60:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_60;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 61:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_61;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 62:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_62;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 63:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_63;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 64:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_64;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 65:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_65;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 66:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_66;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 67:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_67;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 68:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_68;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 69:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_69;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 70:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_70;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 71:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_71;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 72:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_72;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 73:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_73;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 74:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_74;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 75:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_75;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 76:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_76;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 77:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_77;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }
             break;
 
             case 78:
-            if (Stavka_3_3 == true)
+            if (faceDown_3 == true)
             {
                 Card_3.transform.Rotate(0, 2, 0);
             }
             if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
             {
-                Stavka_3_3 = false;
+                faceDown_3 = false;
                 Card_3.sprite = Arkan_78;
                 Card_3.transform.rotation = Quaternion.Euler(0, 0, 0); 
             }

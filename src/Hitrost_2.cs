@@ -24,11 +24,11 @@ public class Hitrost_2 : MonoBehaviour
 	/// </summary>
 	int value_1, value_2, value_3;
 	/// <summary>
-	/// Stavka, Stavka_1 and Stavka_3 block a second draw for cards 1, 2 and 3. Stavka_2, Stavka_1_1
-	/// and Stavka_3_3 keep the turn animation running for cards 1, 2 and 3, and go false once the
-	/// picture is shown.
+	/// canDraw_1, canDraw_2 and canDraw_3 block a second draw for cards 1, 2 and 3. faceDown_1,
+	/// faceDown_2 and faceDown_3 keep the turn animation running for cards 1, 2 and 3, and go false
+	/// once the picture is shown.
 	/// </summary>
-	bool Stavka = true, Stavka_2 = true, Stavka_1 = true, Stavka_1_1 = true, Stavka_3 = true, Stavka_3_3 = true;
+	bool canDraw_1 = true, faceDown_1 = true, canDraw_2 = true, faceDown_2 = true, canDraw_3 = true, faceDown_3 = true;
 	int chislo = 1;
 	/// <summary>
 	/// Takes card 1's value from Generation_2 only on the first call. Later taps keep the first
@@ -36,12 +36,12 @@ public class Hitrost_2 : MonoBehaviour
 	/// </summary>
 	public void onClick_1_1()
 	{
-		if (Stavka)
+		if (canDraw_1)
 		{
 			// This reads whatever Generation_2 holds at tap time. If that value is outside 1 to
 			// 24, every switch hits default: the card never turns and no panel opens.
 			value_1 = Generation_2.value_1;
-			Stavka = false;
+			canDraw_1 = false;
 		}
 	}
 	/// <summary>
@@ -52,7 +52,7 @@ public class Hitrost_2 : MonoBehaviour
 	{
 		// The sprite check stops the panel opening mid-animation. The sprite only changes at the
 		// 90-degree point, so until then the card still shows SpriteTest.
-		if (!Stavka && Card_1.sprite != SpriteTest)
+		if (!canDraw_1 && Card_1.sprite != SpriteTest)
 		{
 			// Each tap only activates a panel and never deactivates others. Closing the panel has
 			// to happen elsewhere.
@@ -140,21 +140,21 @@ public class Hitrost_2 : MonoBehaviour
 	/// </summary>
 	public void onClick_2_2()
 	{
-		if (Stavka_1)
+		if (canDraw_2)
 		{
 			value_2 = Generation_2.value_2;
-			Stavka_1 = false;
+			canDraw_2 = false;
 		}
 	}
 	/// <summary>
-	/// Opens the description panel for card 2. Stavka_1_1 becomes false only when card 2's turn
+	/// Opens the description panel for card 2. faceDown_2 becomes false only when card 2's turn
 	/// animation reaches the swap point, so this opens only after the picture is shown.
 	/// </summary>
 	public void onClick_2()
 	{
 		// Both conditions must hold. The flag shows the turn finished, and the sprite check covers
 		// the case where the flag flipped but the sprite was not replaced.
-		if (!Stavka_1_1 && Card_2.sprite != SpriteTest)
+		if (!faceDown_2 && Card_2.sprite != SpriteTest)
 		{
 			switch (value_2)
 			{
@@ -240,10 +240,10 @@ public class Hitrost_2 : MonoBehaviour
 	/// </summary>
 	public void onClick_3_3()
 	{
-		if (Stavka_3)
+		if (canDraw_3)
 		{
 			value_3 = Generation_2.value_3;
-			Stavka_3 = false;
+			canDraw_3 = false;
 		}
 	}
 	/// <summary>
@@ -252,7 +252,7 @@ public class Hitrost_2 : MonoBehaviour
 	/// </summary>
 	public void onClick_3()
 	{
-		if (!Stavka_3_3 && Card_3.sprite != SpriteTest)
+		if (!faceDown_3 && Card_3.sprite != SpriteTest)
 		{
 			switch (value_3)
 			{
@@ -350,7 +350,7 @@ public class Hitrost_2 : MonoBehaviour
 			// the animation is tied to frame rate, not time: about 0.75 s at 60 fps and 1.5 s at
 			// 30 fps.
 			case 1:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
@@ -362,7 +362,7 @@ public class Hitrost_2 : MonoBehaviour
 				{
 					// This must clear before the next frame. If it stays true, the card keeps
 					// turning from 0 again after the reset.
-					Stavka_2 = false;
+					faceDown_1 = false;
 					// At 90 degrees the Image is edge-on and invisible, so changing the sprite
 					// here hides the swap.
 					Card_1.sprite = Arkan_1;
@@ -373,277 +373,277 @@ public class Hitrost_2 : MonoBehaviour
 				}
 				break;
 			case 2:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_2;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 3:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_3;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 4:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_4;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 5:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_5;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 6:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_6;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 7:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_7;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 8:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_8;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 9:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_9;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 10:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_10;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 11:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_11;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 12:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_12;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 13:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_13;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 14:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_14;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 15:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_15;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 16:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_16;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 17:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_17;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 18:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_18;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 19:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_19;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 20:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_20;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 21:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_21;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 22:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_22;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 23:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_23;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 24:
-				if (Stavka_2)
+				if (faceDown_1)
 				{
 					Card_1.transform.Rotate(0, 2, 0);
 				}
 				if (Card_1.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_2 = false;
+					faceDown_1 = false;
 					Card_1.sprite = Arkan_24;
 					Card_1.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
@@ -651,14 +651,14 @@ public class Hitrost_2 : MonoBehaviour
 			default:
 				break;
 		}
-		// Card 2's animation, driven by value_2 and Stavka_1_1. The timing and the 90-degree swap
+		// Card 2's animation, driven by value_2 and faceDown_2. The timing and the 90-degree swap
 		// rule are the same as for card 1.
 		switch (value_2)
 		{
-			// Same 45-frame turn as card 1. Stavka_1_1 also gates the card 2 panel, so it must
+			// Same 45-frame turn as card 1. faceDown_2 also gates the card 2 panel, so it must
 			// clear here for the panel to open.
 			case 1:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
@@ -666,283 +666,283 @@ public class Hitrost_2 : MonoBehaviour
 				// on Card_2 starting at 0 rotation.
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_1;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 2:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_2;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 3:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_3;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 4:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_4;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 5:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_5;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 6:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_6;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 7:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_7;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 8:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_8;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 9:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_9;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 10:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_10;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 11:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_11;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 12:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_12;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 13:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_13;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 14:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_14;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 15:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_15;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 16:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_16;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 17:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_17;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 18:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_18;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 19:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_19;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 20:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_20;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 21:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_21;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 22:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_22;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 23:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_23;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 24:
-				if (Stavka_1_1)
+				if (faceDown_2)
 				{
 					Card_2.transform.Rotate(0, 2, 0);
 				}
 				if (Card_2.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_1_1 = false;
+					faceDown_2 = false;
 					Card_2.sprite = Arkan_24;
 					Card_2.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
@@ -950,14 +950,14 @@ public class Hitrost_2 : MonoBehaviour
 			default:
 				break;
 		}
-		// Card 3's animation, driven by value_3 and Stavka_3_3. The timing and the 90-degree swap
+		// Card 3's animation, driven by value_3 and faceDown_3. The timing and the 90-degree swap
 		// rule are the same as for card 1.
 		switch (value_3)
 		{
-			// Same 45-frame turn as the other cards. Clearing Stavka_3_3 both stops the turn and
+			// Same 45-frame turn as the other cards. Clearing faceDown_3 both stops the turn and
 			// lets the card 3 panel open.
 			case 1:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
@@ -965,283 +965,283 @@ public class Hitrost_2 : MonoBehaviour
 				// 2-degree steps may never equal 90.
 				if(Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_1;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 2:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_2;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 3:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_3;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 4:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_4;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 5:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_5;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 6:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_6;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 7:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_7;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 8:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_8;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 9:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_9;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 10:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_10;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 11:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_11;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 12:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_12;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 13:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_13;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 14:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_14;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 15:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_15;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 16:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_16;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 17:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_17;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 18:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_18;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 19:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_19;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 20:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_20;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 21:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_21;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 22:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_22;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 23:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_23;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
 				break;
 			case 24:
-				if (Stavka_3_3)
+				if (faceDown_3)
 				{
 					Card_3.transform.Rotate(0, 2, 0);
 				}
 				if (Card_3.transform.rotation == Quaternion.Euler(0, 90, 0))
 				{
-					Stavka_3_3 = false;
+					faceDown_3 = false;
 					Card_3.sprite = Arkan_24;
 					Card_3.transform.rotation = Quaternion.Euler(0, 0, 0);
 				}
