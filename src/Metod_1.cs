@@ -37,8 +37,8 @@ public class Metod_1 : MonoBehaviour
     void Start()
     {
         // The banner is created and then destroyed right away, so it never stays on screen.
-        BannerView bannerView1 = new BannerView(banner, AdSize.Banner, AdPosition.Bottom);
-        bannerView1.Destroy();
+        BannerView bannerView = new BannerView(banner, AdSize.Banner, AdPosition.Bottom);
+        bannerView.Destroy();
 
         // Chislo_1 is copied from Switches only once, when the screen opens. Later changes to
         // Switches.Chislo are not picked up.
